@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stubs with it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for the bool conversion. Its body does no useful work; what matters is that the

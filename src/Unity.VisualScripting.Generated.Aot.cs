@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// the program calls these methods, so without the attribute the stubs, and the generic
 	/// instantiations they name, could be stripped before visual scripts look for them at runtime.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 			
 		/// <summary>
