@@ -18,18 +18,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the types to emit code for the conversion, not a live object.
 			UnityEngine.Object value = default(UnityEngine.Object);
 			// Object's implicit bool gives false for null, and also for an object whose native
-			// side has been destroyed, so num is false here. This is the truth test a graph
+			// side has been destroyed, so result is false here. This is the truth test a graph
 			// applies to a reference.
-			bool num = value;
+			bool result = value;
 			// Naming StaticFunctionInvoker with these exact type arguments makes the build
 			// generate code for this closed generic type. The arguments must stay one
 			// UnityEngine.Object in and bool out to match the operator's signature.
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Calls Invoke with the target and the typed operand, so that overload is compiled for
 			// these type arguments.
-			val.Invoke(null, value);
+			invoker.Invoke(null, value);
 			// Calls Invoke with the target alone, so a second overload is compiled as well.
-			val.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -44,13 +44,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b = default(UnityEngine.Object);
 			// For two nulls Unity's == returns true. A destroyed object also compares equal to
 			// null.
-			bool num = a == b;
+			bool result = a == b;
 			// A two-operand signature needs its own closed generic type; the one-operand invoker
 			// above does not cover it.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Passes both operands so the two-argument typed overload is compiled.
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -63,10 +63,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			// For two nulls this is false, the negation of the equality result above.
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -77,10 +77,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TMP_TextSelector_B_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -88,10 +88,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -99,10 +99,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -113,10 +113,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -124,10 +124,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -135,10 +135,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -149,10 +149,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_VertexColorCycler_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -160,10 +160,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -171,10 +171,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -184,10 +184,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_VertexJitter_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -195,10 +195,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -206,10 +206,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -220,10 +220,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_VertexShakeA_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -231,10 +231,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -242,10 +242,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -256,10 +256,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_VertexShakeB_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -267,10 +267,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -278,10 +278,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -291,10 +291,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_VertexZoom_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -302,10 +302,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -313,10 +313,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -326,10 +326,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_WarpTextExample_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -337,10 +337,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -348,10 +348,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -362,10 +362,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelinePreferences_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -373,10 +373,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -384,10 +384,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -397,10 +397,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelineProjectSettings_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -408,10 +408,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -419,10 +419,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -433,10 +433,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -444,10 +444,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -455,10 +455,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -468,10 +468,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -479,10 +479,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -490,10 +490,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -504,10 +504,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -515,10 +515,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -526,10 +526,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -539,10 +539,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -550,10 +550,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -561,10 +561,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -575,10 +575,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -586,10 +586,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -597,10 +597,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -610,10 +610,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -621,10 +621,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -632,10 +632,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -646,10 +646,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -657,10 +657,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -668,10 +668,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -682,10 +682,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool num = value;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val.Invoke(null, value);
-			val.Invoke(null);
+			bool result = value;
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -693,10 +693,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a == b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -704,10 +704,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool num = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val.Invoke(null, a, b);
-			val.Invoke(null);
+			bool result = a != b;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 	}
 }
